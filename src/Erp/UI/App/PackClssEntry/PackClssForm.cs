@@ -667,7 +667,7 @@ namespace Erp.UI.App.PackClssEntry
         [System.STAThread()]
         static void Main()
         {
-
+            new Ice.Lib.App.Launch().Run();
         }
 
 
