@@ -21,7 +21,14 @@ namespace Ice.Lib.Framework
         public EpiDataView()
         {
             BindingSource.PositionChanged += (sender, e) => EvaluateRules();
-            BindingSource.ListChanged += (sender, e) => EvaluateRules();
+            BindingSource.ListChanged += (sender, e) =>
+            {
+                foreach (KeyValuePair<Control, string> bound in controls.Where(c => Count == 0))
+                {
+                    bound.Key.Text = "";
+                }
+                EvaluateRules();
+            };
         }
 
         public DataView dataView

@@ -125,7 +125,15 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
         public UpdateMode UpdateMode { get; set; }
 
-        public UltraGridRow ActiveRow => CurrentRow == null ? null : new UltraGridRow(CurrentRow);
+        /// <summary>The row at the bound list's current position.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get
+            {
+                int position = BindingContext[DataSource, DataMember].Position;
+                return position < 0 || position >= Rows.Count ? null : new UltraGridRow(Rows[position]);
+            }
+        }
 
         public bool PerformAction(UltraGridAction action, bool shift, bool control)
         {
