@@ -57,6 +57,11 @@ namespace PackClssEntry.Tests
                 s.Click("NewPackClss");
                 Assert.Equal(2, s.Rows.Length);
                 Assert.Equal(1, s.Grid.CurrentRow.Index);
+                s.Tabs.SelectedIndex = 1;
+                s.Click("NewTool");
+                Assert.True(s.Grid.IsCurrentCellInEditMode);
+                Assert.Equal("PkgClass", s.Grid.CurrentCell.OwningColumn.Name);
+                Assert.Equal(2, s.Grid.CurrentCell.RowIndex);
             });
         }
 
