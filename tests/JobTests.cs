@@ -113,12 +113,12 @@ namespace PackClssEntry.Tests
                 string first = s.Add("Tube");
                 string second = s.Add("Tray");
                 Assert.Equal(new[] { "Tube", "Tray" }, s.Tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                Assert.Equal("Tray", s.Combo.Text);
                 s.Tree.SelectedNode = s.Tree.Nodes[0];
                 Assert.Equal(first, s.Key.Text);
                 s.Combo.SelectedIndex = 1;
                 Application.DoEvents();
                 Assert.Equal(second, s.Key.Text);
-                Assert.Equal("Tray", s.Combo.Text);
                 s.Grid.CurrentCell = s.Grid.Rows[0].Cells["Description"];
                 Application.DoEvents();
                 Assert.Equal(first, s.Key.Text);

@@ -83,6 +83,18 @@ namespace Ice.Lib.Framework
         {
             DisplayMember = columns[0];
         }
+
+        /// <summary>Lists the view's rows; when it changes rows, picking one moves the current row.</summary>
+        internal void Bind(BindingSource rows, bool changesRows)
+        {
+            if (!changesRows)
+            {
+                DataSource = rows.List;
+                return;
+            }
+            DataSource = rows;
+            rows.ListChanged += (sender, e) => SelectedIndex = rows.Position < Items.Count ? rows.Position : -1;
+        }
     }
 
     public class EpiUltraComboPlus : UserControl

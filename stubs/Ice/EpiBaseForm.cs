@@ -169,7 +169,7 @@ namespace Ice.Lib.Framework
                 }
                 else
                 {
-                    combo.EpiCombo.DataSource = combo.ChangesRows ? (object)view.BindingSource : view.dataView;
+                    combo.EpiCombo.Bind(view.BindingSource, combo.ChangesRows);
                 }
             }
             else if (tree?.EpiTreeBindings != null)
