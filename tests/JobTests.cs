@@ -95,13 +95,15 @@ namespace PackClssEntry.Tests
         {
             OnScreen(s =>
             {
-                s.Add("Bag");
+                string first = s.Add("Bag");
                 string second = s.Add("Sack");
-                Func<string> shown = Screen.Choose(second);
+                s.Click("ClearTool");
+                s.Add("Box");
+                Func<string> shown = Screen.Choose(first, second);
                 s.Click("PrimarySearchTool");
                 Assert.Equal("Package Class Search", shown());
-                Assert.Equal(new object[] { second }, s.Rows.Select(row => row["PkgClass"]));
-                Assert.Equal("Sack", s.Description.Text);
+                Assert.Equal(new object[] { first, second }, s.Rows.Select(row => row["PkgClass"]));
+                Assert.Equal("Bag", s.Description.Text);
             });
         }
 
@@ -186,7 +188,7 @@ namespace PackClssEntry.Tests
                 s.Add("Jar");
                 s.Click("ClearTool");
                 Assert.Empty(s.Rows);
-                Assert.Equal(0, s.Tree.Nodes.Count);
+                Assert.Empty(s.Tree.Nodes);
                 Assert.Equal("", s.Key.Text);
                 Assert.True(s.Key.Enabled);
             });

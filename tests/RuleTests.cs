@@ -59,6 +59,7 @@ namespace PackClssEntry.Tests
                 Assert.NotNull(shown());
                 Assert.Contains(key, s.Status);
                 Assert.Same(s.Key, s.Focused);
+                Assert.Equal(key, s.Key.Text);
                 Assert.Empty(s.Rows);
             });
         }

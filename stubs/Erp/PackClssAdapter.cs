@@ -96,7 +96,7 @@ namespace Erp.Adapters
             {
                 list.ImportRow(row);
             }
-            using (var dialog = new Form { Name = PrimarySearchForm, Text = "Package Class Search", Size = new Size(420, 320), StartPosition = FormStartPosition.CenterParent })
+            using (var dialog = new Form { Name = PrimarySearchForm, Text = "Package Class Search", Size = new Size(420, 320), StartPosition = FormStartPosition.CenterScreen })
             using (var grid = new DataGridView { Name = "grdResults", Dock = DockStyle.Fill, AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect })
             {
                 grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "PkgClass", HeaderText = "Package Class", Width = 110 });

@@ -17,16 +17,18 @@ namespace Ice.Lib.Framework
         private readonly List<KeyValuePair<Control, string>> controls = new List<KeyValuePair<Control, string>>();
         private readonly List<DataGridView> grids = new List<DataGridView>();
         private DataView data;
+        private int shownCount;
 
         public EpiDataView()
         {
             BindingSource.PositionChanged += (sender, e) => EvaluateRules();
             BindingSource.ListChanged += (sender, e) =>
             {
-                foreach (KeyValuePair<Control, string> bound in controls.Where(c => Count == 0))
+                foreach (KeyValuePair<Control, string> bound in controls.Where(c => Count == 0 && shownCount > 0))
                 {
                     bound.Key.Text = "";
                 }
+                shownCount = Count;
                 EvaluateRules();
             };
         }
