@@ -10,26 +10,10 @@ namespace PackClssEntry.Tests
     /// <summary>One test a job of the screen, each from the program's start.</summary>
     public class JobTests
     {
-        private static void OnScreen(Action<Screen> job)
-        {
-            Screen.Run(() =>
-            {
-                Screen screen = Screen.Open();
-                try
-                {
-                    job(screen);
-                }
-                finally
-                {
-                    screen.Form.Dispose();
-                }
-            });
-        }
-
         [Fact]
         public void Start_opens_the_window_with_its_menus_toolbars_panes_and_status_bar()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 Assert.Equal("Package Class Entry", s.Form.Text);
                 MenuStrip menu = Screen.All(s.Form).OfType<MenuStrip>().Single();
@@ -48,7 +32,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void New_tool_and_New_menu_entry_each_add_a_current_row_with_the_key_field_focused()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 s.Click("NewTool");
                 Assert.Equal("A", s.Rows.Single()["RowMod"]);
@@ -68,7 +52,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Save_stores_the_new_record_and_locks_its_key()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Pallet");
                 Assert.Equal("Pallet", Screen.Stored(key));
@@ -80,7 +64,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void A_key_typed_into_the_empty_key_field_loads_its_record()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Drum");
                 s.Click("ClearTool");
@@ -93,7 +77,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Search_tool_loads_the_chosen_records_in_place_of_the_loaded_ones()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string first = s.Add("Bag");
                 string second = s.Add("Sack");
@@ -110,7 +94,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Tree_combo_and_grid_each_move_the_current_row()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string first = s.Add("Tube");
                 string second = s.Add("Tray");
@@ -131,7 +115,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void An_edited_description_is_saved_to_the_server()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Crate");
                 s.Description.Text = "Wooden crate";
@@ -143,7 +127,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Undo_tool_drops_the_pending_edit()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Carton");
                 s.Description.Text = "Typo";
@@ -156,7 +140,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Delete_tool_removes_the_record_from_server_and_screen()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string kept = s.Add("Keg");
                 string key = s.Add("Cask");
@@ -170,7 +154,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Refresh_reloads_the_record_and_drops_its_pending_edit()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Bin");
                 s.Description.Text = "Unsaved";
@@ -183,7 +167,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Clear_empties_the_loaded_records()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 s.Add("Jar");
                 s.Click("ClearTool");
@@ -197,7 +181,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Exit_saves_pending_changes_before_closing()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Tote");
                 s.Description.Text = "Tote bag";

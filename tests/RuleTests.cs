@@ -8,26 +8,10 @@ namespace PackClssEntry.Tests
     /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
     public class RuleTests
     {
-        private static void OnScreen(Action<Screen> check)
-        {
-            Screen.Run(() =>
-            {
-                Screen screen = Screen.Open();
-                try
-                {
-                    check(screen);
-                }
-                finally
-                {
-                    screen.Form.Dispose();
-                }
-            });
-        }
-
         [Fact]
         public void Save_refuses_an_empty_or_stored_key_with_a_message_and_keeps_the_row_pending()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string stored = s.Add("Original");
                 s.Click("NewTool");
@@ -51,7 +35,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void An_unknown_key_shows_a_message_and_keeps_focus_in_the_key_field()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = Screen.NewKey();
                 Func<string> shown = Screen.Answer(dialog => dialog.Close());
@@ -67,7 +51,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void A_close_whose_save_is_refused_is_cancelled()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 s.Click("NewTool");
                 Func<string> shown = Screen.Answer(dialog => dialog.Close());
@@ -81,7 +65,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void The_key_is_editable_on_a_new_row_only()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Saved");
                 Assert.False(s.Key.Enabled);
@@ -107,7 +91,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Insert_and_Delete_in_the_list_grid_go_through_the_transaction()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Listed");
                 s.Tabs.SelectedIndex = 1;
@@ -127,7 +111,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Escape_in_the_list_grid_removes_an_unsaved_new_row()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 s.Add("Stays");
                 s.Click("NewTool");
@@ -142,7 +126,7 @@ namespace PackClssEntry.Tests
         [Fact]
         public void Cancel_in_the_search_dialog_leaves_the_loaded_rows()
         {
-            OnScreen(s =>
+            Screen.OnScreen(s =>
             {
                 string key = s.Add("Loaded");
                 Func<string> shown = Screen.Choose();

@@ -48,6 +48,23 @@ namespace PackClssEntry.Tests
             }
         }
 
+        /// <summary>Opens the screen on the UI thread, runs the check on it, and disposes it.</summary>
+        public static void OnScreen(Action<Screen> check)
+        {
+            Run(() =>
+            {
+                Screen screen = Open();
+                try
+                {
+                    check(screen);
+                }
+                finally
+                {
+                    screen.Form.Dispose();
+                }
+            });
+        }
+
         public Form Form => lForm;
         public EpiTransaction Trans => lTrans;
         public EpiTextBox Key => Find<EpiTextBox>("txtKeyField");

@@ -98,6 +98,9 @@ namespace Ice.Lib.Framework
                     case "ClearTool": OnClickClear(); break;
                     case "PrimarySearchTool": OnClickSearch(new SearchOptions(SearchMode.ShowDialog)); break;
                     case "ExitTool": Close(); break;
+                    case "CutTool": (FocusedControl as TextBoxBase)?.Cut(); break;
+                    case "CopyTool": (FocusedControl as TextBoxBase)?.Copy(); break;
+                    case "PasteTool": (FocusedControl as TextBoxBase)?.Paste(); break;
                     default:
                         string text;
                         if (newMenuEntries.TryGetValue(e.Tool.Key, out text))
@@ -107,6 +110,20 @@ namespace Ice.Lib.Framework
                         break;
                 }
             };
+        }
+
+        /// <summary>The control that has the focus: their shortcuts take Ctrl+X, C and V from it.</summary>
+        private Control FocusedControl
+        {
+            get
+            {
+                Control active = this;
+                while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+                {
+                    active = ((ContainerControl)active).ActiveControl;
+                }
+                return active;
+            }
         }
 
         private static void AddTool(UltraToolbarsManager manager, string key, string caption, Infragistics.Win.KeyedItems<ToolBase> place)

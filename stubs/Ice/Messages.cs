@@ -37,21 +37,16 @@ namespace Ice.Lib.Framework
     /// <summary>The client's images; here blank placeholders.</summary>
     public static class EpiUIImages
     {
-        public static ImageList SmallEnabledImages { get; } = CreateImages("TreeViewNode");
+        public static ImageList SmallEnabledImages { get; } = new ImageList();
+
+        static EpiUIImages()
+        {
+            SmallEnabledImages.Images.Add("TreeViewNode", new Bitmap(16, 16));
+        }
 
         public static int IndexOf(string name)
         {
             return SmallEnabledImages.Images.IndexOfKey(name);
-        }
-
-        private static ImageList CreateImages(params string[] names)
-        {
-            var images = new ImageList();
-            foreach (string name in names)
-            {
-                images.Images.Add(name, new Bitmap(16, 16));
-            }
-            return images;
         }
     }
 }
