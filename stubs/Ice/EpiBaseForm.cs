@@ -178,7 +178,10 @@ namespace Ice.Lib.Framework
                 {
                     textBox.DataBindings.Add("Text", view.BindingSource, parts[1], true, DataSourceUpdateMode.OnPropertyChanged, "");
                     view.Bind(textBox, parts[1]);
-                    trans.KeyField = textBox.EpiKeyField ? textBox : trans.KeyField;
+                    if (textBox.EpiKeyField)
+                    {
+                        trans.KeyField = textBox;
+                    }
                 }
                 else if (grid != null)
                 {
