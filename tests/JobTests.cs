@@ -129,7 +129,7 @@ namespace PackClssEntry.Tests
         {
             Screen.OnScreen(s =>
             {
-                string key = s.Add("Carton");
+                s.Add("Carton");
                 s.Description.Text = "Typo";
                 s.Click("UndoTool");
                 Assert.Equal("Carton", s.Description.Text);

@@ -24,9 +24,12 @@ namespace Ice.Lib.Framework
             BindingSource.PositionChanged += (sender, e) => EvaluateRules();
             BindingSource.ListChanged += (sender, e) =>
             {
-                foreach (KeyValuePair<Control, string> bound in controls.Where(c => Count == 0 && shownCount > 0))
+                if (Count == 0 && shownCount > 0)
                 {
-                    bound.Key.Text = "";
+                    foreach (KeyValuePair<Control, string> bound in controls)
+                    {
+                        bound.Key.Text = "";
+                    }
                 }
                 shownCount = Count;
                 EvaluateRules();
@@ -85,10 +88,10 @@ namespace Ice.Lib.Framework
                 e.Cancel = IsDisabled(grid.Columns[e.ColumnIndex].DataPropertyName, ((DataRowView)grid.Rows[e.RowIndex].DataBoundItem).Row);
         }
 
+        /// <summary>Refreshes the bound controls; the reset's ListChanged re-evaluates the rules.</summary>
         internal void Notify()
         {
             BindingSource.ResetBindings(false);
-            EvaluateRules();
         }
 
         internal void EndEdit()

@@ -234,6 +234,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private void Render(Form form)
         {
             UltraToolbar previous = null;
+            ToolStrip previousStrip = null;
             foreach (UltraToolbar toolbar in Toolbars.OrderBy(t => t.DockedRow).ThenBy(t => t.DockedColumn))
             {
                 ToolStrip strip = toolbar.Key == "MainMenu" ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
@@ -246,10 +247,11 @@ namespace Infragistics.Win.UltraWinToolbars
                 }
                 if (previous != null && previous.DockedRow != toolbar.DockedRow)
                 {
-                    TopDockArea.SetFlowBreak(TopDockArea.Controls[TopDockArea.Controls.Count - 1], true);
+                    TopDockArea.SetFlowBreak(previousStrip, true);
                 }
                 TopDockArea.Controls.Add(strip);
                 previous = toolbar;
+                previousStrip = strip;
             }
         }
     }
