@@ -49,7 +49,7 @@ namespace PackClssEntry.Tests
         }
 
         [Fact]
-        public void A_close_whose_save_is_refused_is_cancelled()
+        public void A_close_whose_save_is_refused_or_fails_is_cancelled_with_a_message()
         {
             Screen.OnScreen(s =>
             {
@@ -59,6 +59,18 @@ namespace PackClssEntry.Tests
                 Assert.NotNull(shown());
                 Assert.True(s.Form.Visible);
                 Assert.Equal("A", s.Rows.Single()["RowMod"]);
+
+                // Text that is no number, left in the list grid's PkgLength cell, makes the save throw.
+                s.Key.Text = Screen.NewKey();
+                s.Tabs.SelectedIndex = 1;
+                s.Grid.Focus();
+                s.Grid.CurrentCell = s.Grid.Rows[0].Cells["PkgLength"];
+                s.Grid.BeginEdit(true);
+                s.Grid.EditingControl.Text = "abc";
+                shown = Screen.Answer(dialog => dialog.Close());
+                s.Click("ExitTool");
+                Assert.NotNull(shown());
+                Assert.True(s.Form.Visible);
             });
         }
 

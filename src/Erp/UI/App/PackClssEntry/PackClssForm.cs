@@ -871,9 +871,8 @@ namespace Erp.UI.App.PackClssEntry
             try
             {
 
-                // Closing goes ahead only when the pending changes save. A false result cancels
-                // the close. If the update throws, the exception is swallowed: the close is not
-                // cancelled, but base.OnClosing is skipped.
+                // Closing goes ahead only when the pending changes save. A false result, or an
+                // update that throws, cancels the close; a thrown error is shown first.
                 if (this.trans.OnUpdate())
                 {
                     base.OnClosing(e);
@@ -883,8 +882,10 @@ namespace Erp.UI.App.PackClssEntry
                     e.Cancel = true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                ExceptionBox.Show(ex, EpiString.GetString("boError"));
+                e.Cancel = true;
             }
         }
 
