@@ -25,7 +25,7 @@ namespace Erp.UI.App.PackClssEntry
 
         public override void TransactionLoad()
         {
-            this.adapter = new PackClssAdapter((object)this);
+            this.adapter = new PackClssAdapter(this);
             try
             {
                 this.adapter.BOConnect();
@@ -40,7 +40,7 @@ namespace Erp.UI.App.PackClssEntry
             }
             // The view wraps the adapter's own PackClss table, so rows loaded, added or cleared
             // through the adapter appear here without copying.
-            this.view.dataView = new DataView((DataTable)this.adapter.PackClssData.PackClss);
+            this.view.dataView = new DataView(this.adapter.PackClssData.PackClss);
             this.Add("PackClss", this.view);
             this.view.AddEnabled = true;
             this.view.AddText = "new";
