@@ -10,9 +10,6 @@ namespace Erp.UI.App.PackClssEntry
 {
     public class Transaction : EpiSingleViewTransaction
     {
-        //
-        // Methods
-        //
         [Obsolete("The default c-tor has been obsoleted, please use c-tor overload that includes (object Sender)")]
         public Transaction()
         {
@@ -93,9 +90,6 @@ namespace Erp.UI.App.PackClssEntry
             this.NotifyAll();
         }
 
-        //
-        // Fields
-        //
         private Erp.Adapters.PackClssAdapter adapter;
     }
 }
